@@ -9,16 +9,20 @@ class Module
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static extern uint _WinMainCRTStartup();
 
+    [STAThread]
+    public unsafe static int Main()
+    {
+        return WinMain(System.IntPtr.Zero, System.IntPtr.Zero, null, 0);
+    }
+
     public unsafe static int WinMain(
         System.IntPtr hInstance,
         System.IntPtr hPrevInstance,
         sbyte* lpCmdLine,
         int nCmdShow)
     {
-        // Windows Forms expects a single-threaded apartment, so this is set before any form or
-        // control is created.
-        System.Threading.Thread.CurrentThread.ApartmentState =
-            System.Threading.ApartmentState.STA;
+        // Windows Forms expects a single-threaded apartment; Main's [STAThread] gives this thread
+        // one before any form or control is created.
         System.Windows.Forms.Application.EnableVisualStyles();
         System.Windows.Forms.Application.DoEvents();
         // Run blocks until the main form closes, and only then does WinMain return 0.
