@@ -557,6 +557,53 @@ namespace Decimal2
 		}
 
 		/// <summary>
+		/// Converts the shown tab's input to the target checked on that tab, appending to the
+		/// tab's result box.
+		/// </summary>
+		private void btnConvert_Click(object sender, System.EventArgs e)
+		{
+			TextBox input, result;
+			int fromBase, toBase = 0;
+			if( tabControl1.SelectedTab == tabDecimal )
+			{
+				input = txtFromDecInput;
+				result = txtFromDecResult;
+				fromBase = 10;
+				if( radioButtonFromDecToBin.Checked ) toBase = 2;
+				if( radioButtonFromDecToHex.Checked ) toBase = 16;
+			}
+			else if( tabControl1.SelectedTab == tabBinary )
+			{
+				input = txtFromBinInput;
+				result = txtFromBinResult;
+				fromBase = 2;
+				if( radioButtonFromBinToDec.Checked ) toBase = 10;
+				if( radioButtonFromBinToHex.Checked ) toBase = 16;
+			}
+			else
+			{
+				input = txtFromHexInput;
+				result = txtFromHexResult;
+				fromBase = 16;
+				if( radioButtonFromHexToDec.Checked ) toBase = 10;
+				if( radioButtonFromHexToBin.Checked ) toBase = 2;
+			}
+
+			if( toBase == 0 )
+			{
+				MessageBox.Show( "Please choose what to convert to." );
+				return;
+			}
+			if( input.Text.Trim( ).Length == 0 )
+			{
+				MessageBox.Show( "Please enter a number to convert." );
+				return;
+			}
+			new Conversion( ).ConvertLines( input, result, fromBase, toBase );
+			focusBottom( result );
+		}
+
+		/// <summary>
 		/// Clears every target choice on all three tabs, not only the one being left, so a
 		/// conversion never runs with a target picked on an earlier visit. Until the user picks
 		/// again, no target radio button on any tab is checked.
