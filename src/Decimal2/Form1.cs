@@ -14,9 +14,9 @@ namespace Decimal2
 		private System.Windows.Forms.TabControl tabControl1;
 		private System.Windows.Forms.TabPage tabBinary;
 		private System.Windows.Forms.TabPage tabHex;
-		private System.Windows.Forms.GroupBox groupBox4;
-		private System.Windows.Forms.GroupBox groupBox1;
-		private System.Windows.Forms.GroupBox groupBox3;
+		private System.Windows.Forms.GroupBox groupBoxFromDecTo;
+		private System.Windows.Forms.GroupBox groupBoxFromHexTo;
+		private System.Windows.Forms.GroupBox groupBoxFromBinTo;
 		private System.Windows.Forms.RadioButton radioButtonFromDecToHex;
 		private System.Windows.Forms.RadioButton radioButtonFromDecToBin;
 		private System.Windows.Forms.Button btnConvert;
@@ -91,7 +91,7 @@ namespace Decimal2
 			this.tabControl1 = new System.Windows.Forms.TabControl();
 			this.tabDecimal = new System.Windows.Forms.TabPage();
 			this.txtFromDecResult = new System.Windows.Forms.TextBox();
-			this.groupBox4 = new System.Windows.Forms.GroupBox();
+			this.groupBoxFromDecTo = new System.Windows.Forms.GroupBox();
 			this.radioButtonFromDecToHex = new System.Windows.Forms.RadioButton();
 			this.radioButtonFromDecToBin = new System.Windows.Forms.RadioButton();
 			this.groupBoxFromDecBitWidth = new System.Windows.Forms.GroupBox();
@@ -103,7 +103,7 @@ namespace Decimal2
 			this.tabBinary = new System.Windows.Forms.TabPage();
 			this.txtFromBinInput = new System.Windows.Forms.TextBox();
 			this.txtFromBinResult = new System.Windows.Forms.TextBox();
-			this.groupBox3 = new System.Windows.Forms.GroupBox();
+			this.groupBoxFromBinTo = new System.Windows.Forms.GroupBox();
 			this.radioButtonFromBinToHex = new System.Windows.Forms.RadioButton();
 			this.radioButtonFromBinToDec = new System.Windows.Forms.RadioButton();
 			this.groupBoxFromBinBitWidth = new System.Windows.Forms.GroupBox();
@@ -114,7 +114,7 @@ namespace Decimal2
 			this.tabHex = new System.Windows.Forms.TabPage();
 			this.txtFromHexInput = new System.Windows.Forms.TextBox();
 			this.txtFromHexResult = new System.Windows.Forms.TextBox();
-			this.groupBox1 = new System.Windows.Forms.GroupBox();
+			this.groupBoxFromHexTo = new System.Windows.Forms.GroupBox();
 			this.radioButtonFromHexToDec = new System.Windows.Forms.RadioButton();
 			this.radioButtonFromHexToBin = new System.Windows.Forms.RadioButton();
 			this.groupBoxFromHexBitWidth = new System.Windows.Forms.GroupBox();
@@ -125,13 +125,13 @@ namespace Decimal2
 			this.btnConvert = new System.Windows.Forms.Button();
 			this.tabControl1.SuspendLayout();
 			this.tabDecimal.SuspendLayout();
-			this.groupBox4.SuspendLayout();
+			this.groupBoxFromDecTo.SuspendLayout();
 			this.groupBoxFromDecBitWidth.SuspendLayout();
 			this.tabBinary.SuspendLayout();
-			this.groupBox3.SuspendLayout();
+			this.groupBoxFromBinTo.SuspendLayout();
 			this.groupBoxFromBinBitWidth.SuspendLayout();
 			this.tabHex.SuspendLayout();
-			this.groupBox1.SuspendLayout();
+			this.groupBoxFromHexTo.SuspendLayout();
 			this.groupBoxFromHexBitWidth.SuspendLayout();
 			this.SuspendLayout();
 			// 
@@ -151,7 +151,7 @@ namespace Decimal2
 			// 
 			this.tabDecimal.BackColor = System.Drawing.SystemColors.Control;
 			this.tabDecimal.Controls.Add(this.txtFromDecResult);
-			this.tabDecimal.Controls.Add(this.groupBox4);
+			this.tabDecimal.Controls.Add(this.groupBoxFromDecTo);
 			this.tabDecimal.Controls.Add(this.groupBoxFromDecBitWidth);
 			this.tabDecimal.Controls.Add(this.txtFromDecInput);
 			this.tabDecimal.Location = new System.Drawing.Point(4, 22);
@@ -174,17 +174,17 @@ namespace Decimal2
 			this.txtFromDecResult.Text = "";
 			this.txtFromDecResult.WordWrap = false;
 			// 
-			// groupBox4
+			// groupBoxFromDecTo
 			// 
-			this.groupBox4.Controls.Add(this.radioButtonFromDecToHex);
-			this.groupBox4.Controls.Add(this.radioButtonFromDecToBin);
-			this.groupBox4.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.groupBox4.Location = new System.Drawing.Point(376, 96);
-			this.groupBox4.Name = "groupBox4";
-			this.groupBox4.Size = new System.Drawing.Size(192, 40);
-			this.groupBox4.TabIndex = 11;
-			this.groupBox4.TabStop = false;
-			this.groupBox4.Text = "To...";
+			this.groupBoxFromDecTo.Controls.Add(this.radioButtonFromDecToHex);
+			this.groupBoxFromDecTo.Controls.Add(this.radioButtonFromDecToBin);
+			this.groupBoxFromDecTo.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.groupBoxFromDecTo.Location = new System.Drawing.Point(376, 96);
+			this.groupBoxFromDecTo.Name = "groupBoxFromDecTo";
+			this.groupBoxFromDecTo.Size = new System.Drawing.Size(192, 40);
+			this.groupBoxFromDecTo.TabIndex = 11;
+			this.groupBoxFromDecTo.TabStop = false;
+			this.groupBoxFromDecTo.Text = "To...";
 			// 
 			// radioButtonFromDecToHex
 			// 
@@ -271,7 +271,7 @@ namespace Decimal2
 			this.tabBinary.BackColor = System.Drawing.SystemColors.Control;
 			this.tabBinary.Controls.Add(this.txtFromBinInput);
 			this.tabBinary.Controls.Add(this.txtFromBinResult);
-			this.tabBinary.Controls.Add(this.groupBox3);
+			this.tabBinary.Controls.Add(this.groupBoxFromBinTo);
 			this.tabBinary.Controls.Add(this.groupBoxFromBinBitWidth);
 			this.tabBinary.Location = new System.Drawing.Point(4, 22);
 			this.tabBinary.Name = "tabBinary";
@@ -304,17 +304,17 @@ namespace Decimal2
 			this.txtFromBinResult.Text = "";
 			this.txtFromBinResult.WordWrap = false;
 			// 
-			// groupBox3
+			// groupBoxFromBinTo
 			// 
-			this.groupBox3.Controls.Add(this.radioButtonFromBinToHex);
-			this.groupBox3.Controls.Add(this.radioButtonFromBinToDec);
-			this.groupBox3.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.groupBox3.Location = new System.Drawing.Point(376, 96);
-			this.groupBox3.Name = "groupBox3";
-			this.groupBox3.Size = new System.Drawing.Size(192, 40);
-			this.groupBox3.TabIndex = 16;
-			this.groupBox3.TabStop = false;
-			this.groupBox3.Text = "To...";
+			this.groupBoxFromBinTo.Controls.Add(this.radioButtonFromBinToHex);
+			this.groupBoxFromBinTo.Controls.Add(this.radioButtonFromBinToDec);
+			this.groupBoxFromBinTo.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.groupBoxFromBinTo.Location = new System.Drawing.Point(376, 96);
+			this.groupBoxFromBinTo.Name = "groupBoxFromBinTo";
+			this.groupBoxFromBinTo.Size = new System.Drawing.Size(192, 40);
+			this.groupBoxFromBinTo.TabIndex = 16;
+			this.groupBoxFromBinTo.TabStop = false;
+			this.groupBoxFromBinTo.Text = "To...";
 			// 
 			// radioButtonFromBinToHex
 			// 
@@ -390,7 +390,7 @@ namespace Decimal2
 			this.tabHex.BackColor = System.Drawing.SystemColors.Control;
 			this.tabHex.Controls.Add(this.txtFromHexInput);
 			this.tabHex.Controls.Add(this.txtFromHexResult);
-			this.tabHex.Controls.Add(this.groupBox1);
+			this.tabHex.Controls.Add(this.groupBoxFromHexTo);
 			this.tabHex.Controls.Add(this.groupBoxFromHexBitWidth);
 			this.tabHex.Location = new System.Drawing.Point(4, 22);
 			this.tabHex.Name = "tabHex";
@@ -425,17 +425,17 @@ namespace Decimal2
 			this.txtFromHexResult.Text = "";
 			this.txtFromHexResult.WordWrap = false;
 			// 
-			// groupBox1
+			// groupBoxFromHexTo
 			// 
-			this.groupBox1.Controls.Add(this.radioButtonFromHexToDec);
-			this.groupBox1.Controls.Add(this.radioButtonFromHexToBin);
-			this.groupBox1.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.groupBox1.Location = new System.Drawing.Point(376, 96);
-			this.groupBox1.Name = "groupBox1";
-			this.groupBox1.Size = new System.Drawing.Size(192, 40);
-			this.groupBox1.TabIndex = 16;
-			this.groupBox1.TabStop = false;
-			this.groupBox1.Text = "To...";
+			this.groupBoxFromHexTo.Controls.Add(this.radioButtonFromHexToDec);
+			this.groupBoxFromHexTo.Controls.Add(this.radioButtonFromHexToBin);
+			this.groupBoxFromHexTo.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.groupBoxFromHexTo.Location = new System.Drawing.Point(376, 96);
+			this.groupBoxFromHexTo.Name = "groupBoxFromHexTo";
+			this.groupBoxFromHexTo.Size = new System.Drawing.Size(192, 40);
+			this.groupBoxFromHexTo.TabIndex = 16;
+			this.groupBoxFromHexTo.TabStop = false;
+			this.groupBoxFromHexTo.Text = "To...";
 			// 
 			// radioButtonFromHexToDec
 			// 
@@ -531,13 +531,13 @@ namespace Decimal2
 			this.Text = "Convert!";
 			this.tabControl1.ResumeLayout(false);
 			this.tabDecimal.ResumeLayout(false);
-			this.groupBox4.ResumeLayout(false);
+			this.groupBoxFromDecTo.ResumeLayout(false);
 			this.groupBoxFromDecBitWidth.ResumeLayout(false);
 			this.tabBinary.ResumeLayout(false);
-			this.groupBox3.ResumeLayout(false);
+			this.groupBoxFromBinTo.ResumeLayout(false);
 			this.groupBoxFromBinBitWidth.ResumeLayout(false);
 			this.tabHex.ResumeLayout(false);
-			this.groupBox1.ResumeLayout(false);
+			this.groupBoxFromHexTo.ResumeLayout(false);
 			this.groupBoxFromHexBitWidth.ResumeLayout(false);
 			this.ResumeLayout(false);
 
